@@ -20,6 +20,7 @@ namespace iWatch
             Watcher = new FileSystemWatcher();
             FM = This;
             Watcher.Path = Path;
+            Watcher.SynchronizingObject = This;
             Watcher.Filter = Filter;
             Watcher.Changed += new FileSystemEventHandler(OnProcess);
             Watcher.Created += new FileSystemEventHandler(OnProcess);

@@ -1,0 +1,106 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace iWatch.Tests
+{
+    /// <summary>
+    /// Drives the real main window on a temp folder.
+    /// </summary>
+    public class FrmMainTests : IDisposable
+    {
+        readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        readonly FrmMain F = new FrmMain();
+
+        public FrmMainTests()
+        {
+            Directory.CreateDirectory(Dir);
+            F.textBox1.Text = Dir;
+            F.Show();
+        }
+
+        public void Dispose()
+        {
+            F.button2.PerformClick();
+            F.Dispose();
+            Directory.Delete(Dir, true);
+        }
+
+        static void Process(string file, string args) => System.Diagnostics.Process.Start(file, args).WaitForExit();
+
+        /// <summary>
+        /// Pumps the form's messages until done holds or the seconds pass.
+        /// </summary>
+        static bool Wait(Func<bool> done, double seconds = 5)
+        {
+            for (var end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; Thread.Sleep(20))
+            {
+                Application.DoEvents();
+            }
+            return done();
+        }
+
+        bool Listed(string style, Color colour, string path) => F.listView2.Items.Cast<ListViewItem>().Any(
+            i => i.SubItems[1].Text == style && i.ForeColor == colour && i.SubItems[2].Text == path);
+
+        [Fact]
+        public void EachEventInTheFolderAndItsSubfoldersIsListed()
+        {
+            string sub = Path.Combine(Dir, "sub"), a = Path.Combine(sub, "a.txt"), b = Path.Combine(sub, "b.txt");
+            F.button1.PerformClick();
+            Directory.CreateDirectory(sub);
+            Assert.True(Wait(() => Listed("创建", Color.DarkOliveGreen, sub)));
+            File.WriteAllText(a, "x");
+            Assert.True(Wait(() => Listed("创建", Color.DarkOliveGreen, a)));
+            File.AppendAllText(a, "y");
+            Assert.True(Wait(() => Listed("改变", Color.DarkOrange, a)));
+            Process("mv", a + " " + b);
+            Assert.True(Wait(() => Listed("重命名", Color.DarkBlue, b)));
+            File.Delete(b);
+            Assert.True(Wait(() => Listed("删除", Color.DarkRed, b)));
+            Assert.Equal(F.listView2.Items.Count.ToString(), F.COUNT.Text);
+        }
+
+        [Fact]
+        public void StartingAgainKeepsOneWatcherAndStoppingListsNoMore()
+        {
+            F.comboBox1.Text = "创建";
+            F.button1.PerformClick();
+            F.button1.PerformClick();
+            File.WriteAllText(Path.Combine(Dir, "a.txt"), "x");
+            Assert.True(Wait(() => F.listView2.Items.Count > 0));
+            F.button2.PerformClick();
+            File.WriteAllText(Path.Combine(Dir, "b.txt"), "x");
+            Wait(() => false, 1);
+            Assert.Single(F.listView2.Items);
+        }
+
+        [Fact]
+        public void AMissingFolderIsReportedAndLeavesNothingWatched()
+        {
+            string message = null;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                // Mono's message box keeps its text in this field.
+                var box = Application.OpenForms.Cast<Form>().Last();
+                message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                box.Close();
+            };
+            F.button1.PerformClick();
+            F.textBox1.Text = Path.Combine(Dir, "none");
+            timer.Start();
+            F.button1.PerformClick();
+            Assert.Contains(F.textBox1.Text, message);
+            File.WriteAllText(Path.Combine(Dir, "a.txt"), "x");
+            Wait(() => false, 1);
+            Assert.Empty(F.listView2.Items);
+        }
+    }
+}
