@@ -66,6 +66,7 @@ namespace iWatch
             FM.listView2.Items.Add(LV);
             FM.listView2.Items[FM.listView2.Items.Count - 1].EnsureVisible();
             FM.COUNT.Text = FM.listView2.Items.Count.ToString();
+            FM.Alert(Style, ActiveFile);
         }
         /// <summary>
         /// Created, Changed and Deleted share this handler; renames arrive through OnRenamed.

@@ -10,16 +10,25 @@ using Xunit;
 namespace iWatch.Tests
 {
     /// <summary>
-    /// Drives the real main window on a temp folder.
+    /// Drives the real forms on a temp folder; run with stubs/ on PATH and ALSA_CONFIG_PATH set to
+    /// stubs/asound.conf, as the README's test command does.
     /// </summary>
     public class FrmMainTests : IDisposable
     {
+        const string LockLog = "/tmp/rundll32.log", Sound = "/tmp/iwatch-sound.raw";
         readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         readonly FrmMain F = new FrmMain();
+        int Balloons;
 
         public FrmMainTests()
         {
             Directory.CreateDirectory(Dir);
+            File.WriteAllText(Dir + ".sh", "#!/bin/sh\necho >> \"$0.ran\"\n");
+            Process("chmod", "+x " + Dir + ".sh");
+            File.Delete(Sound);
+            F.notifyIcon1.BalloonTipShown += (s, e) => Balloons++;
+            F.Setting.check_Pop.Checked = F.Setting.check_Music.Checked = false;
+            F.Setting.text_Run.Text = Dir + ".sh";
             F.textBox1.Text = Dir;
             F.Show();
         }
@@ -27,6 +36,7 @@ namespace iWatch.Tests
         public void Dispose()
         {
             F.button2.PerformClick();
+            F.Setting.Dispose();
             F.Dispose();
             Directory.Delete(Dir, true);
         }
@@ -44,6 +54,8 @@ namespace iWatch.Tests
             }
             return done();
         }
+
+        static int Lines(string file) => File.Exists(file) ? File.ReadAllLines(file).Length : 0;
 
         bool Listed(string style, Color colour, string path) => F.listView2.Items.Cast<ListViewItem>().Any(
             i => i.SubItems[1].Text == style && i.ForeColor == colour && i.SubItems[2].Text == path);
@@ -64,6 +76,38 @@ namespace iWatch.Tests
             File.Delete(b);
             Assert.True(Wait(() => Listed("删除", Color.DarkRed, b)));
             Assert.Equal(F.listView2.Items.Count.ToString(), F.COUNT.Text);
+        }
+
+        [Fact]
+        public void OnlyTheChosenKindIsListedAndEachListedRowSetsOffTheCheckedChoices()
+        {
+            var locks = Lines(LockLog);
+            F.Setting.check_Pop.Checked = F.Setting.check_Music.Checked = true;
+            F.Setting.check_Lock.Checked = F.Setting.check_Run.Checked = true;
+            F.comboBox1.Text = "删除";
+            F.button1.PerformClick();
+            File.WriteAllText(Path.Combine(Dir, "a.txt"), "x");
+            File.Delete(Path.Combine(Dir, "a.txt"));
+            Func<int> rows = () => F.listView2.Items.Count;
+            Assert.True(Wait(() => rows() > 0 && Balloons == rows() && File.Exists(Sound)
+                && Lines(LockLog) - locks == rows() && Lines(Dir + ".sh.ran") == rows()));
+            Wait(() => false, 1);
+            Assert.All(F.listView2.Items.Cast<ListViewItem>(), i => Assert.Equal("删除", i.SubItems[1].Text));
+            Assert.Equal(new[] { rows(), rows(), rows() }, new[] { Balloons, Lines(LockLog) - locks, Lines(Dir + ".sh.ran") });
+        }
+
+        [Fact]
+        public void UncheckedChoicesSetOffNothing()
+        {
+            var locks = Lines(LockLog);
+            F.button1.PerformClick();
+            File.WriteAllText(Path.Combine(Dir, "a.txt"), "x");
+            Assert.True(Wait(() => F.listView2.Items.Count > 0));
+            Wait(() => false, 1);
+            Assert.Equal(0, Balloons);
+            Assert.False(File.Exists(Sound));
+            Assert.Equal(locks, Lines(LockLog));
+            Assert.False(File.Exists(Dir + ".sh.ran"));
         }
 
         [Fact]
@@ -101,6 +145,18 @@ namespace iWatch.Tests
             File.WriteAllText(Path.Combine(Dir, "a.txt"), "x");
             Wait(() => false, 1);
             Assert.Empty(F.listView2.Items);
+        }
+
+        [Fact]
+        public void TheSettingsWindowOpensAndKeepsItsChoicesWhenClosed()
+        {
+            F.button3.PerformClick();
+            Assert.True(F.Setting.Visible);
+            F.Setting.check_Lock.Checked = true;
+            F.Setting.Close();
+            Assert.False(F.Setting.Visible);
+            F.button3.PerformClick();
+            Assert.True(F.Setting.Visible && F.Setting.check_Lock.Checked);
         }
     }
 }
