@@ -24,7 +24,7 @@ namespace iWatch.Tests
         {
             Directory.CreateDirectory(Dir);
             File.WriteAllText(Dir + ".sh", "#!/bin/sh\necho >> \"$0.ran\"\n");
-            Process("chmod", "+x " + Dir + ".sh");
+            Run("chmod", "+x " + Dir + ".sh");
             File.Delete(Sound);
             F.notifyIcon1.BalloonTipShown += (s, e) => Balloons++;
             F.Setting.check_Pop.Checked = F.Setting.check_Music.Checked = false;
@@ -41,7 +41,7 @@ namespace iWatch.Tests
             Directory.Delete(Dir, true);
         }
 
-        static void Process(string file, string args) => System.Diagnostics.Process.Start(file, args).WaitForExit();
+        static void Run(string file, string args) => System.Diagnostics.Process.Start(file, args).WaitForExit();
 
         /// <summary>
         /// Pumps the form's messages until done holds or the seconds pass.
@@ -71,7 +71,7 @@ namespace iWatch.Tests
             Assert.True(Wait(() => Listed("创建", Color.DarkOliveGreen, a)));
             File.AppendAllText(a, "y");
             Assert.True(Wait(() => Listed("改变", Color.DarkOrange, a)));
-            Process("mv", a + " " + b);
+            Run("mv", a + " " + b);
             Assert.True(Wait(() => Listed("重命名", Color.DarkBlue, b)));
             File.Delete(b);
             Assert.True(Wait(() => Listed("删除", Color.DarkRed, b)));
