@@ -11,9 +11,13 @@ namespace iWatch
 
         private void FrmSetting_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Hiding instead of closing keeps this instance and its settings for reopening.
-            e.Cancel = true;
-            Hide();
+            // Hiding instead of closing keeps this instance and its settings for reopening; an
+            // exit or shutdown still closes it.
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+                Hide();
+            }
         }
     }
 }

@@ -148,7 +148,7 @@ namespace iWatch.Tests
         }
 
         [Fact]
-        public void TheSettingsWindowOpensAndKeepsItsChoicesWhenClosed()
+        public void TheSettingsWindowOpensKeepsItsChoicesWhenClosedAndLetsTheProgramExit()
         {
             F.button3.PerformClick();
             Assert.True(F.Setting.Visible);
@@ -157,6 +157,9 @@ namespace iWatch.Tests
             Assert.False(F.Setting.Visible);
             F.button3.PerformClick();
             Assert.True(F.Setting.Visible && F.Setting.check_Lock.Checked);
+            var exit = new System.ComponentModel.CancelEventArgs();
+            Application.Exit(exit);
+            Assert.False(exit.Cancel);
         }
     }
 }
