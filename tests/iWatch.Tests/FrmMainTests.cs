@@ -64,6 +64,8 @@ namespace iWatch.Tests
         public void EachEventInTheFolderAndItsSubfoldersIsListed()
         {
             string sub = Path.Combine(Dir, "sub"), a = Path.Combine(sub, "a.txt"), b = Path.Combine(sub, "b.txt");
+            bool offThread = false;
+            F.COUNT.TextChanged += (s, e) => offThread |= F.InvokeRequired;
             F.button1.PerformClick();
             Directory.CreateDirectory(sub);
             Assert.True(Wait(() => Listed("创建", Color.DarkOliveGreen, sub)));
@@ -76,6 +78,7 @@ namespace iWatch.Tests
             File.Delete(b);
             Assert.True(Wait(() => Listed("删除", Color.DarkRed, b)));
             Assert.Equal(F.listView2.Items.Count.ToString(), F.COUNT.Text);
+            Assert.False(offThread);
         }
 
         [Fact]
