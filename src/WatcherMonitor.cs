@@ -15,12 +15,12 @@ namespace iWatch
         /// Watches Path and all its subfolders; Filter is a file name pattern. Path must name an
         /// existing folder or the setter throws.
         /// </summary>
-        public static void Watch(FrmMain This, string Path, string Filter)
+        public static void Watch(FrmMain Form, string Path, string Filter)
         {
             Watcher = new FileSystemWatcher();
-            FM = This;
+            FM = Form;
             Watcher.Path = Path;
-            Watcher.SynchronizingObject = This;
+            Watcher.SynchronizingObject = Form;
             Watcher.Filter = Filter;
             Watcher.Changed += new FileSystemEventHandler(OnProcess);
             Watcher.Created += new FileSystemEventHandler(OnProcess);
